@@ -16,7 +16,7 @@ namespace WindowsApplication1
 		public static long hProcess;
 
 		[DllImport("user32.dll", EntryPoint = "FindWindowA", ExactSpelling = true, CharSet = CharSet.Ansi, SetLastError = true)]
-		public static extern int FindWindow([MarshalAs(UnmanagedType.VBByRefStr)] ref string lpClassName, [MarshalAs(UnmanagedType.VBByRefStr)] ref string lpWindowName);
+		public static extern int FindWindow(string lpClassName, [MarshalAs(UnmanagedType.VBByRefStr)] ref string lpWindowName);
 
 		[DllImport("user32.dll", EntryPoint = "GetWindowThreadProcessId", ExactSpelling = true, CharSet = CharSet.Ansi, SetLastError = true)]
 		public static extern int GetWindowThreadProcessId(int hwnd, ref int lpdwProcessId);
@@ -73,7 +73,7 @@ namespace WindowsApplication1
 			long num2 = (hProcess = 0L);
 			string lpClassName = null;
 			string lpWindowName = "NBA 2K11";
-			long num = FindWindow(ref lpClassName, ref lpWindowName);
+			long num = FindWindow(lpClassName, ref lpWindowName);
 			if (num == 0)
 			{
 				return result;
