@@ -88,6 +88,7 @@ public class Form1Tests : IDisposable
 	[Fact]
 	public void WithoutTheCacheValueLoadAndDeleteWarn()
 	{
+		SetCache(null);
 		Show();
 		Assert.Equal("未偵測到路徑", form.Label5.Text);
 		form.Label5.Text = "";
