@@ -50,8 +50,14 @@ static void record_cache(const char *folder)
 		exit(1);
 	}
 	fputs("<values><value name=\"Cache\" type=\"string\">", f);
-	for (c = cache; *c; c++)
-		fputs(*c == '&' ? "&amp;" : *c == '<' ? "&lt;" : *c == '>' ? "&gt;" : (char[]){*c, 0}, f);
+	for (c = cache; *c; c++) {
+		if (*c == '&')
+			fputs("&amp;", f);
+		else if (*c == '<')
+			fputs("&lt;", f);
+		else
+			fputc(*c, f);
+	}
 	fputs("</value></values>\n", f);
 	fclose(f);
 }

@@ -19,6 +19,7 @@ public class Form1Tests : IDisposable
 	readonly string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
 	readonly string cache;
 	readonly List<string> boxes = new List<string>();
+	readonly string previous = (string)Registry.GetValue(@"HKEY_CURRENT_USER\" + Key, "Cache", null);
 	readonly System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 };
 	Form1 form;
 
@@ -41,7 +42,7 @@ public class Form1Tests : IDisposable
 	{
 		closer.Dispose();
 		MyProject.Forms.Form1 = null;
-		SetCache(null);
+		SetCache(previous);
 		Directory.Delete(folder, true);
 	}
 
