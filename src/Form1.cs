@@ -1,7 +1,6 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
-using System.Diagnostics;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using WindowsApplication1.My;
@@ -33,62 +32,40 @@ namespace WindowsApplication1
 		[DllImport("kernel32.dll", EntryPoint = "CloseHandle", ExactSpelling = true, CharSet = CharSet.Ansi, SetLastError = true)]
 		public static extern int CloseHandle(int hObject);
 
-		[DebuggerNonUserCode]
-		static Module1()
-		{
-		}
-
 		public static long rMem(long vAdd, int l)
 		{
-			int hProcess2 = checked((int)Module1.hProcess);
-			int lpBaseAddress = checked((int)vAdd);
-			long num = default(long);
-			int lpBuffer = checked((int)num);
-			int nSize = l;
+			int lpBuffer = 0;
 			int lpNumberOfBytesWritten = 0;
-			ReadProcessMemory(hProcess2, lpBaseAddress, ref lpBuffer, nSize, ref lpNumberOfBytesWritten);
-			num = lpBuffer;
-			return num;
+			ReadProcessMemory(checked((int)hProcess), checked((int)vAdd), ref lpBuffer, l, ref lpNumberOfBytesWritten);
+			return lpBuffer;
 		}
 
 		public static object wMem(long vAdd, long value, int l)
 		{
-			int hProcess2 = checked((int)Module1.hProcess);
-			int lpBaseAddress = checked((int)vAdd);
 			int lpBuffer = checked((int)value);
-			int nSize = l;
 			int lpNumberOfBytesWritten = 0;
-			WriteProcessMemory(hProcess2, lpBaseAddress, ref lpBuffer, nSize, ref lpNumberOfBytesWritten);
+			WriteProcessMemory(checked((int)hProcess), checked((int)vAdd), ref lpBuffer, l, ref lpNumberOfBytesWritten);
 			value = lpBuffer;
 			return value;
 		}
 
 		public static bool FindGame()
 		{
-			bool result = false;
 			if (hProcess != 0)
 			{
 				CloseHandle(unchecked((int)hProcess));
 			}
-			long num2 = (hProcess = 0L);
-			string lpClassName = null;
+			hProcess = 0L;
 			string lpWindowName = "NBA 2K11";
-			long num = FindWindow(lpClassName, ref lpWindowName);
-			if (num == 0)
+			int hwnd = FindWindow(null, ref lpWindowName);
+			if (hwnd == 0)
 			{
-				return result;
+				return false;
 			}
-			int hwnd = checked((int)num);
-			int dwProcessId = checked((int)num2);
+			int dwProcessId = 0;
 			GetWindowThreadProcessId(hwnd, ref dwProcessId);
-			num2 = dwProcessId;
-			hProcess = OpenProcess(PROCESS_ALL_ACCESS, 0, checked((int)num2));
-			if (hProcess == 0)
-			{
-				return result;
-			}
-			result = true;
-			return result;
+			hProcess = OpenProcess(PROCESS_ALL_ACCESS, 0, dwProcessId);
+			return hProcess != 0;
 		}
 	}
 
