@@ -88,13 +88,13 @@ namespace WindowsApplication1
 		{
 			if (System.IO.File.Exists(".\\nba2k11.exe"))
 			{
-				Interaction.Shell(".\\nba2k11.exe", AppWinStyle.Hide, false, -1);
+				Interaction.Shell(".\\nba2k11.exe", AppWinStyle.Hide);
 			}
 			Label4.Text = "方法1. 將本程式放置與 nba2k11.exe 同目錄，並建立捷徑\r　　　 於桌面，點擊捷徑啟動本程式，遊戲會自動執行。\r\r方法2. 先執行本程式，再執行遊戲。\r　　　 (此方法不用放置與nba2k11.exe同目錄)";
-			if (Operators.ConditionalCompareObjectEqual(MyProject.Computer.Registry.GetValue("HKEY_CURRENT_USER\\Software\\2K Sports\\NBA 2K11", "Cache", null), (object)"", false))
+			if (Operators.ConditionalCompareObjectEqual(MyProject.Computer.Registry.GetValue("HKEY_CURRENT_USER\\Software\\2K Sports\\NBA 2K11", "Cache", null), "", false))
 			{
 				Label5.Text = "未偵測到路徑";
-				Interaction.MsgBox((object)"未偵測到路徑（登錄檔可能被刪除 或 尚未執行過遊戲）", MsgBoxStyle.OkOnly, (object)"注意");
+				Interaction.MsgBox("未偵測到路徑（登錄檔可能被刪除 或 尚未執行過遊戲）", MsgBoxStyle.OkOnly, "注意");
 			}
 			else
 			{
@@ -104,15 +104,15 @@ namespace WindowsApplication1
 
 		private void Button1_Click_1(object sender, EventArgs e)
 		{
-			if (Operators.ConditionalCompareObjectEqual(MyProject.Computer.Registry.GetValue("HKEY_CURRENT_USER\\Software\\2K Sports\\NBA 2K11", "Cache", null), (object)"", false))
+			if (Operators.ConditionalCompareObjectEqual(MyProject.Computer.Registry.GetValue("HKEY_CURRENT_USER\\Software\\2K Sports\\NBA 2K11", "Cache", null), "", false))
 			{
 				Label5.Text = "未偵測到路徑";
-				Interaction.MsgBox((object)"未偵測到路徑（登錄檔可能被刪除 或 尚未執行過遊戲）", MsgBoxStyle.OkOnly, (object)"注意");
+				Interaction.MsgBox("未偵測到路徑（登錄檔可能被刪除 或 尚未執行過遊戲）", MsgBoxStyle.OkOnly, "注意");
 				return;
 			}
 			FileSystem.FileOpen(3, MyProject.Computer.Registry.GetValue("HKEY_CURRENT_USER\\Software\\2K Sports\\NBA 2K11", "Cache", null).ToString() + "Delete.tmp", OpenMode.Output);
 			FileSystem.PrintLine(3, "");
-			FileSystem.FileClose(new int[1] { 3 });
+			FileSystem.FileClose(3);
 			FileSystem.Kill(MyProject.Computer.Registry.GetValue("HKEY_CURRENT_USER\\Software\\2K Sports\\NBA 2K11", "Cache", null).ToString() + "*.*");
 		}
 	}
