@@ -251,15 +251,14 @@ namespace WindowsApplication1
 			[DebuggerNonUserCode]
 			set
 			{
-				EventHandler value2 = Button1_Click_1;
 				if (_Button1 != null)
 				{
-					_Button1.Click -= value2;
+					_Button1.Click -= Button1_Click_1;
 				}
 				_Button1 = value;
 				if (_Button1 != null)
 				{
-					_Button1.Click += value2;
+					_Button1.Click += Button1_Click_1;
 				}
 			}
 		}
