@@ -27,24 +27,24 @@ namespace WindowsApplication1
 		public static extern int WriteProcessMemory(int hProcess, int lpBaseAddress, ref int lpBuffer, int nSize, ref int lpNumberOfBytesWritten);
 
 		[DllImport("kernel32.dll", EntryPoint = "ReadProcessMemory", ExactSpelling = true, CharSet = CharSet.Ansi, SetLastError = true)]
-		public static extern int ReadProcessMemory(int hProcess, int lpBaseAddress, ref int lpBuffer, int nSize, ref int lpNumberOfBytesWritten);
+		public static extern int ReadProcessMemory(int hProcess, int lpBaseAddress, ref int lpBuffer, int nSize, ref int lpNumberOfBytesRead);
 
 		[DllImport("kernel32.dll", EntryPoint = "CloseHandle", ExactSpelling = true, CharSet = CharSet.Ansi, SetLastError = true)]
 		public static extern int CloseHandle(int hObject);
 
-		public static long rMem(long vAdd, int l)
+		public static long rMem(long vAdd, int size)
 		{
 			int lpBuffer = 0;
-			int lpNumberOfBytesWritten = 0;
-			ReadProcessMemory(checked((int)hProcess), checked((int)vAdd), ref lpBuffer, l, ref lpNumberOfBytesWritten);
+			int lpNumberOfBytesRead = 0;
+			ReadProcessMemory(checked((int)hProcess), checked((int)vAdd), ref lpBuffer, size, ref lpNumberOfBytesRead);
 			return lpBuffer;
 		}
 
-		public static object wMem(long vAdd, long value, int l)
+		public static object wMem(long vAdd, long value, int size)
 		{
 			int lpBuffer = checked((int)value);
 			int lpNumberOfBytesWritten = 0;
-			WriteProcessMemory(checked((int)hProcess), checked((int)vAdd), ref lpBuffer, l, ref lpNumberOfBytesWritten);
+			WriteProcessMemory(checked((int)hProcess), checked((int)vAdd), ref lpBuffer, size, ref lpNumberOfBytesWritten);
 			value = lpBuffer;
 			return value;
 		}
