@@ -15,8 +15,9 @@
 #include <X11/Xlib.h>
 #include <X11/Xatom.h>
 
-#define PAGE 0x564F000
-#define WATCHED ((volatile unsigned char *)90503746)
+#define ADDRESS 90503746UL
+#define PAGE (ADDRESS & ~4095UL)
+#define WATCHED ((volatile unsigned char *)ADDRESS)
 
 /* Makes every folder of path, which ends in '/'. */
 static void make_folders(char *path)
